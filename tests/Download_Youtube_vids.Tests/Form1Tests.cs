@@ -24,6 +24,21 @@ public class Form1Tests
     }
 
     [Fact]
+    public void AboutAndVideoDownloaderEachShowTheirView()
+    {
+        using var form = new Form1();
+        form.Show();
+
+        form.Button1.PerformClick();
+        Assert.True(form.Label1.Visible && form.PictureBox1.Visible && form.PictureBox3.Visible);
+        Assert.False(form.TextBox1.Visible);
+
+        form.Button2.PerformClick();
+        Assert.True(form.TextBox1.Visible && form.Button3.Visible);
+        Assert.False(form.Label1.Visible);
+    }
+
+    [Fact]
     public void DragOnPanel1MovesWindowByDistanceDragged()
     {
         using var form = new Form1();

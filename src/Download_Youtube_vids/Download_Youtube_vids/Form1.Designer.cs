@@ -423,7 +423,6 @@ public class Form1 : global::System.Windows.Forms.Form
         PictureBox2.SizeMode = global::System.Windows.Forms.PictureBoxSizeMode.Zoom;
         PictureBox2.TabIndex = 0;
         PictureBox2.TabStop = false;
-        Panel3.Controls.Add(Panel4);
         Panel3.Controls.Add(PictureBox3);
         Panel3.Controls.Add(PictureBox1);
         Panel3.Controls.Add(Label1);
@@ -434,7 +433,7 @@ public class Form1 : global::System.Windows.Forms.Form
         Panel4.Controls.Add(GroupBox1);
         Panel4.Controls.Add(Label2);
         Panel4.Controls.Add(TextBox1);
-        Panel4.Location = new global::System.Drawing.Point(-6, 9);
+        Panel4.Location = new global::System.Drawing.Point(43, 22);
         Panel4.Name = "Panel4";
         Panel4.Size = new global::System.Drawing.Size(659, 150);
         Panel4.TabIndex = 6;
@@ -542,6 +541,7 @@ public class Form1 : global::System.Windows.Forms.Form
         Label1.TabIndex = 3;
         Label1.Text = "Welcome to YT downloader and converter";
         Panel1.BackColor = global::System.Drawing.Color.FromArgb(45, 45, 45);
+        Panel1.Controls.Add(Panel4);
         Panel1.Controls.Add(Panel3);
         Panel1.Location = new global::System.Drawing.Point(132, -1);
         Panel1.Name = "Panel1";
