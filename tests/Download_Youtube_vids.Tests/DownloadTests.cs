@@ -18,9 +18,10 @@ public sealed class YouTubeStandIn : IDisposable
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
-        Url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/";
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
-        server = Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/youtube/serve"), Url.Split(':', '/')[4]);
+        Url = "http://127.0.0.1:" + port + "/";
+        server = Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/youtube/serve"), port.ToString());
         for (int tries = 0; ; tries++)
         {
             try
