@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -43,6 +44,7 @@ public class DownloadTests : IClassFixture<YouTubeStandIn>
 {
     private const string Script = "Download youtube vids.py";
     private readonly string url;
+    private static string message;
 
     public DownloadTests(YouTubeStandIn standIn) => url = standIn.Url;
 
@@ -53,6 +55,7 @@ public class DownloadTests : IClassFixture<YouTubeStandIn>
 
         Assert.EndsWith(".mp4", Assert.Single(files));
         Assert.Contains(",video", Streams(files[0]));
+        Assert.Equal("Downloaded", message);
     }
 
     [Fact]
@@ -71,9 +74,10 @@ public class DownloadTests : IClassFixture<YouTubeStandIn>
     }
 
     [Fact]
-    public void EmptyUrlGivesNoFileAndFormReturns()
+    public void EmptyUrlGivesNoFileAndSaysSo()
     {
         Assert.Empty(Start("", mp4: true, mp3: false, video: true));
+        Assert.Equal("Download failed", message);
     }
 
     private static string[] Start(string text, bool mp4, bool mp3, bool video)
@@ -84,7 +88,12 @@ public class DownloadTests : IClassFixture<YouTubeStandIn>
         Environment.CurrentDirectory = dir;
         using var form = new Form1();
         using var timer = new Timer { Interval = 200 };
-        timer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(open => open != form).ToList().ForEach(open => open.Close());
+        // Mono's MessageBox keeps its text in msgbox_text
+        timer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(open => open != form).ToList().ForEach(open =>
+        {
+            message = (string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open);
+            open.Close();
+        });
         form.Show();
         form.TextBox1.Text = text;
         form.CheckBox1.Checked = mp4;

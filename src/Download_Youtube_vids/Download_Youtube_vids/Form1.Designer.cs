@@ -311,13 +311,13 @@ public class Form1 : global::System.Windows.Forms.Form
         text = (CheckBox1.Checked ? "mp4" : ((!CheckBox2.Checked) ? "" : "mp3"));
         string text2;
         text2 = ((!CheckBox3.Checked) ? "Playlist" : "Video");
-        Process process = new Process();
+        using Process process = new Process();
         process.StartInfo.FileName = "Download youtube vids.py";
         process.StartInfo.Arguments = "-Format " + text + " -Video " + text2 + " \"" + TextBox1.Text.Replace("\"", string.Empty).TrimEnd('\\') + "\"";
         Interaction.MsgBox("Please wait until the script closes itself");
         process.Start();
         process.WaitForExit();
-        Interaction.MsgBox("Downloaded");
+        Interaction.MsgBox((process.ExitCode == 0) ? "Downloaded" : "Download failed");
     }
 
     private void Panel2_MouseDown(object sender, MouseEventArgs e)
