@@ -307,13 +307,11 @@ public class Form1 : global::System.Windows.Forms.Form
 
     private void Button3_Click(object sender, EventArgs e)
     {
-        string text = null;
-        text = (CheckBox1.Checked ? "mp4" : ((!CheckBox2.Checked) ? "" : "mp3"));
-        string text2;
-        text2 = ((!CheckBox3.Checked) ? "Playlist" : "Video");
+        string format = CheckBox1.Checked ? "mp4" : (CheckBox2.Checked ? "mp3" : "");
+        string type = CheckBox3.Checked ? "Video" : "Playlist";
         using Process process = new Process();
         process.StartInfo.FileName = "Download youtube vids.py";
-        process.StartInfo.Arguments = "-Format " + text + " -Video " + text2 + " \"" + TextBox1.Text.Replace("\"", string.Empty).TrimEnd('\\') + "\"";
+        process.StartInfo.Arguments = "-Format " + format + " -Video " + type + " \"" + TextBox1.Text.Replace("\"", string.Empty).TrimEnd('\\') + "\"";
         Interaction.MsgBox("Please wait until the script closes itself");
         process.Start();
         process.WaitForExit();
