@@ -161,9 +161,9 @@ public class Form1 : global::System.Windows.Forms.Form
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set
         {
-            global::System.Windows.Forms.MouseEventHandler value2 = Panel2_MouseDown;
-            global::System.Windows.Forms.MouseEventHandler value3 = Panel2_MouseMove;
-            global::System.Windows.Forms.MouseEventHandler value4 = Panel2_MouseUp;
+            global::System.Windows.Forms.MouseEventHandler value2 = Panel1_MouseDown;
+            global::System.Windows.Forms.MouseEventHandler value3 = Panel1_MouseMove;
+            global::System.Windows.Forms.MouseEventHandler value4 = Panel1_MouseUp;
             global::System.Windows.Forms.Panel panel = Panel1;
             if (panel != null)
             {
@@ -318,14 +318,14 @@ public class Form1 : global::System.Windows.Forms.Form
         Interaction.MsgBox((process.ExitCode == 0) ? "Downloaded" : "Download failed");
     }
 
-    private void Panel2_MouseDown(object sender, MouseEventArgs e)
+    private void Panel1_MouseDown(object sender, MouseEventArgs e)
     {
         drag = true;
         mousex = Cursor.Position.X - Left;
         mousey = Cursor.Position.Y - Top;
     }
 
-    private void Panel2_MouseMove(object sender, MouseEventArgs e)
+    private void Panel1_MouseMove(object sender, MouseEventArgs e)
     {
         if (drag)
         {
@@ -334,7 +334,7 @@ public class Form1 : global::System.Windows.Forms.Form
         }
     }
 
-    private void Panel2_MouseUp(object sender, MouseEventArgs e)
+    private void Panel1_MouseUp(object sender, MouseEventArgs e)
     {
         drag = false;
     }
