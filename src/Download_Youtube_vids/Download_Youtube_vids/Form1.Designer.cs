@@ -45,18 +45,18 @@ public class Form1 : global::System.Windows.Forms.Form
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Button2_Click;
+            EventHandler handler = Button2_Click;
             global::System.Windows.Forms.Button button = Button2;
             if (button != null)
             {
-                button.Click -= value2;
+                button.Click -= handler;
             }
 
             _Button2 = value;
             button = Button2;
             if (button != null)
             {
-                button.Click += value2;
+                button.Click += handler;
             }
         }
     }
@@ -68,18 +68,18 @@ public class Form1 : global::System.Windows.Forms.Form
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Button1_Click;
+            EventHandler handler = Button1_Click;
             global::System.Windows.Forms.Button button = Button1;
             if (button != null)
             {
-                button.Click -= value2;
+                button.Click -= handler;
             }
 
             _Button1 = value;
             button = Button1;
             if (button != null)
             {
-                button.Click += value2;
+                button.Click += handler;
             }
         }
     }
@@ -107,18 +107,18 @@ public class Form1 : global::System.Windows.Forms.Form
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = PictureBox3_Click;
+            EventHandler handler = PictureBox3_Click;
             global::System.Windows.Forms.PictureBox pictureBox = PictureBox3;
             if (pictureBox != null)
             {
-                pictureBox.Click -= value2;
+                pictureBox.Click -= handler;
             }
 
             _PictureBox3 = value;
             pictureBox = PictureBox3;
             if (pictureBox != null)
             {
-                pictureBox.Click += value2;
+                pictureBox.Click += handler;
             }
         }
     }
@@ -130,18 +130,18 @@ public class Form1 : global::System.Windows.Forms.Form
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = PictureBox1_Click;
+            EventHandler handler = PictureBox1_Click;
             global::System.Windows.Forms.PictureBox pictureBox = PictureBox1;
             if (pictureBox != null)
             {
-                pictureBox.Click -= value2;
+                pictureBox.Click -= handler;
             }
 
             _PictureBox1 = value;
             pictureBox = PictureBox1;
             if (pictureBox != null)
             {
-                pictureBox.Click += value2;
+                pictureBox.Click += handler;
             }
         }
     }
@@ -161,24 +161,24 @@ public class Form1 : global::System.Windows.Forms.Form
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set
         {
-            global::System.Windows.Forms.MouseEventHandler value2 = Panel1_MouseDown;
-            global::System.Windows.Forms.MouseEventHandler value3 = Panel1_MouseMove;
-            global::System.Windows.Forms.MouseEventHandler value4 = Panel1_MouseUp;
+            global::System.Windows.Forms.MouseEventHandler mouseDown = Panel1_MouseDown;
+            global::System.Windows.Forms.MouseEventHandler mouseMove = Panel1_MouseMove;
+            global::System.Windows.Forms.MouseEventHandler mouseUp = Panel1_MouseUp;
             global::System.Windows.Forms.Panel panel = Panel1;
             if (panel != null)
             {
-                panel.MouseDown -= value2;
-                panel.MouseMove -= value3;
-                panel.MouseUp -= value4;
+                panel.MouseDown -= mouseDown;
+                panel.MouseMove -= mouseMove;
+                panel.MouseUp -= mouseUp;
             }
 
             _Panel1 = value;
             panel = Panel1;
             if (panel != null)
             {
-                panel.MouseDown += value2;
-                panel.MouseMove += value3;
-                panel.MouseUp += value4;
+                panel.MouseDown += mouseDown;
+                panel.MouseMove += mouseMove;
+                panel.MouseUp += mouseUp;
             }
         }
     }
@@ -246,18 +246,18 @@ public class Form1 : global::System.Windows.Forms.Form
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Button3_Click;
+            EventHandler handler = Button3_Click;
             global::System.Windows.Forms.Button button = Button3;
             if (button != null)
             {
-                button.Click -= value2;
+                button.Click -= handler;
             }
 
             _Button3 = value;
             button = Button3;
             if (button != null)
             {
-                button.Click += value2;
+                button.Click += handler;
             }
         }
     }
