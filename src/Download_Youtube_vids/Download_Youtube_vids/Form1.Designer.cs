@@ -315,7 +315,7 @@ public class Form1 : global::System.Windows.Forms.Form
         Interaction.MsgBox("Please wait until the script closes itself");
         process.Start();
         process.WaitForExit();
-        Interaction.MsgBox((process.ExitCode == 0) ? "Downloaded" : "Download failed");
+        Interaction.MsgBox(process.ExitCode == 0 ? "Downloaded" : "Download failed");
     }
 
     private void Panel1_MouseDown(object sender, MouseEventArgs e)
